@@ -1363,6 +1363,7 @@ namespace NewRetroArcadeLauncher
             // imageListArcade
             // 
             this.imageListArcade.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListArcade.ImageStream")));
+            this.imageListArcade.Images.AddRange(new System.Drawing.Image[] { Resources.arcade, Resources.snesicon, Resources.gbicon, Resources.cassetteicon, Resources.radioicon, Resources.poster });
             this.imageListArcade.TransparentColor = System.Drawing.Color.Transparent;
             this.imageListArcade.Images.SetKeyName(0, "arcade.png");
             this.imageListArcade.Images.SetKeyName(1, "snesicon.png");
