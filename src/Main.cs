@@ -122,9 +122,11 @@ namespace NewRetroArcadeLauncher
             comboResolution.SelectedIndex = Settings.Default.Resolution;
 
             // Overall is restored before the feature tracks. Any non-Custom value then derives
-            // them through trackSettings_ValueChanged. With Custom, the saved feature values are
-            // applied afterwards, so the preset logic does not overwrite them.
+            // them through trackSettings_ValueChanged, called directly because restoring the
+            // track's starting value (Low) raises no ValueChanged. With Custom, the saved feature
+            // values are applied afterwards, so the preset logic does not overwrite them.
             trackOverallQuality.Value = Settings.Default.OverallQuality;
+            trackSettings_ValueChanged(null, null);
             if (trackOverallQuality.Value == (int)QualityValue.CUSTOM)
             {
                 trackShadowQuality.Value = Settings.Default.ShadowQuality;
