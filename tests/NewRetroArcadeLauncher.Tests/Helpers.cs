@@ -26,7 +26,7 @@ namespace NewRetroArcadeLauncher.Tests
         {
             if (Directory.Exists(Root))
                 Directory.Delete(Root, true);
-            string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NewRetroArcade");
+            string built = Path.Combine(Path.GetDirectoryName(typeof(GameFolder).Assembly.Location), "NewRetroArcade");
             foreach (string file in Directory.GetFiles(built, "*", SearchOption.AllDirectories))
             {
                 string target = Root + file.Substring(built.Length);
