@@ -239,25 +239,25 @@ namespace NewRetroArcadeLauncher
                 // stays marked as unsaved and is retried by the next save or offered again on
                 // exit.
                 this.EditedArcades = false;
-                try { this.SaveArcadeMachines(); }
+                try { this.SaveArcadeMachines(); this.treeView.Nodes["ArcadeMachines"].Text = "Arcade Machines"; }
                 catch (Exception ex) { this.EditedArcades = true; MessageBox.Show("Error Saving Data File: " + this.XMLArcadeMachines + "\n\n" + ex.Message, "Arcade Builder Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             }
             if (this.EditedCartridges)
             {
                 this.EditedCartridges = false;
-                try { this.SaveCartridges(); }
+                try { this.SaveCartridges(); this.treeView.Nodes["Cartridges"].Text = "Cartridges"; this.treeView.Nodes["Gameboys"].Text = "Gameboys"; }
                 catch (Exception ex) { this.EditedCartridges = true; MessageBox.Show("Error Saving Data File: " + this.XMLArcadeCartridges + "\n\n" + ex.Message, "Arcade Builder Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             }
             if (this.EditedMusic)
             {
                 this.EditedMusic = false;
-                try { this.SaveMusic(); }
+                try { this.SaveMusic(); this.treeView.Nodes["Tapes"].Text = "Tapes"; this.treeView.Nodes["RadioStations"].Text = "Radio Stations"; }
                 catch (Exception ex) { this.EditedMusic = true; MessageBox.Show("Error Saving Data File: " + this.XMLArcadeMusic + "\n\n" + ex.Message, "Arcade Builder Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             }
             if (this.EditedPosters)
             {
                 this.EditedPosters = false;
-                try { this.SavePosters(); }
+                try { this.SavePosters(); this.treeView.Nodes["Posters"].Text = "Posters"; }
                 catch (Exception ex) { this.EditedPosters = true; MessageBox.Show("Error Saving Data File: " + this.XMLArcadePosters + "\n\n" + ex.Message, "Arcade Builder Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             }
             // The sound plays even when one of the saves failed.
@@ -287,7 +287,7 @@ namespace NewRetroArcadeLauncher
                 foreach (XmlNode node in nodes.ChildNodes)
                 {
                     if (node.Name == "GameVolume")
-                        Parent.GameVolume = float.Parse(node.InnerText);
+                        Parent.GameVolume = float.Parse(node.InnerText, System.Globalization.CultureInfo.InvariantCulture);
                     else if (node.Name == "ScreenType")
                         Parent.ScreenType = node.InnerText;
                     else if (node.Name == "Game")
@@ -336,95 +336,101 @@ namespace NewRetroArcadeLauncher
         {
             // Any element in the file whose name starts with Cartridge or Gameboy becomes a node,
             // at any depth, so the root element name must not start with either.
-            XmlReader Reader = XmlReader.Create(this.XMLArcadeCartridges);
-            while (Reader.Read())
-                if (Reader.NodeType == XmlNodeType.Element)
-                    if (Reader.Name.StartsWith("Cartridge") || Reader.Name.StartsWith("Gameboy"))
-                    {
-                        TreeNodeCartridge node = new TreeNodeCartridge();
-                        node.Name = Reader.Name;
-                        node.Text = node.Name;
+            using (XmlReader Reader = XmlReader.Create(this.XMLArcadeCartridges))
+            {
+                while (Reader.Read())
+                    if (Reader.NodeType == XmlNodeType.Element)
+                        if (Reader.Name.StartsWith("Cartridge") || Reader.Name.StartsWith("Gameboy"))
+                        {
+                            TreeNodeCartridge node = new TreeNodeCartridge();
+                            node.Name = Reader.Name;
+                            node.Text = node.Name;
 
-                        if (node.Name.StartsWith("Gameboy"))
-                        {
-                            node.ImageIndex = node.SelectedImageIndex = 2;
-                            node.Gameboy = true;
-                            // Gameboy nodes keep their full element name as the short name;
-                            // cartridges lose a prefix below.
-                            node.ShortName = node.Name;
-                            this.treeView.Nodes["Gameboys"].Nodes.Add(node);
+                            if (node.Name.StartsWith("Gameboy"))
+                            {
+                                node.ImageIndex = node.SelectedImageIndex = 2;
+                                node.Gameboy = true;
+                                // Gameboy nodes keep their full element name as the short name;
+                                // cartridges lose a prefix below.
+                                node.ShortName = node.Name;
+                                this.treeView.Nodes["Gameboys"].Nodes.Add(node);
+                            }
+                            else
+                            {
+                                node.ImageIndex = node.SelectedImageIndex = 1;
+                                // Drops the 9-character "Cartridge" prefix, e.g. "CartridgeShelfLeft3"
+                                // gives "ShelfLeft3".
+                                node.ShortName = node.Name.Remove(0, 9);
+                                this.treeView.Nodes["Cartridges"].Nodes.Add(node);
+                            }
+                            // MoveToAttribute leaves the node's default value when the attribute is
+                            // absent; Gameboy entries normally have only Game.
+                            if (Reader.MoveToAttribute("Game"))
+                                node.GameFile = Reader.Value;
+                            if (Reader.MoveToAttribute("GameName"))
+                                node.GameName = Reader.Value;
+                            if (Reader.MoveToAttribute("Texture"))
+                                node.GameTexture = Reader.Value;
+                            if (Reader.MoveToAttribute("Colour"))
+                                node.Colour = System.Drawing.ColorTranslator.FromHtml(Reader.Value);
                         }
-                        else
-                        {
-                            node.ImageIndex = node.SelectedImageIndex = 1;
-                            // Drops the 9-character "Cartridge" prefix, e.g. "CartridgeShelfLeft3"
-                            // gives "ShelfLeft3".
-                            node.ShortName = node.Name.Remove(0, 9);
-                            this.treeView.Nodes["Cartridges"].Nodes.Add(node);
-                        }
-                        // MoveToAttribute leaves the node's default value when the attribute is
-                        // absent; Gameboy entries normally have only Game.
-                        if (Reader.MoveToAttribute("Game"))
-                            node.GameFile = Reader.Value;
-                        if (Reader.MoveToAttribute("GameName"))
-                            node.GameName = Reader.Value;
-                        if (Reader.MoveToAttribute("Texture"))
-                            node.GameTexture = Reader.Value;
-                        if (Reader.MoveToAttribute("Colour"))
-                            node.Colour = System.Drawing.ColorTranslator.FromHtml(Reader.Value);
-                    }
-            Reader.Close();
+                Reader.Close();
+            }
         }
 
         /// <summary>Read the radio station and cassette tape nodes from the Music XML.</summary>
         private void ReadRadioTapes()
         {
-            XmlReader Reader = XmlReader.Create(this.XMLArcadeMusic);
-            while (Reader.Read())
-                if (Reader.NodeType == XmlNodeType.Element)
-                    if (Reader.Name.StartsWith("Tape") || Reader.Name.StartsWith("Radio"))
-                    {
-                        TreeNodeRadioTape node = new TreeNodeRadioTape();
-                        node.Name = Reader.Name;
-                        node.Text = node.Name;
-                        if (node.Name.StartsWith("Tape"))
+            using (XmlReader Reader = XmlReader.Create(this.XMLArcadeMusic))
+            {
+                while (Reader.Read())
+                    if (Reader.NodeType == XmlNodeType.Element)
+                        if (Reader.Name.StartsWith("Tape") || Reader.Name.StartsWith("Radio"))
                         {
-                            node.ImageIndex = node.SelectedImageIndex = 3;
-                            node.Tape = true;
-                            this.treeView.Nodes["Tapes"].Nodes.Add(node);
+                            TreeNodeRadioTape node = new TreeNodeRadioTape();
+                            node.Name = Reader.Name;
+                            node.Text = node.Name;
+                            if (node.Name.StartsWith("Tape"))
+                            {
+                                node.ImageIndex = node.SelectedImageIndex = 3;
+                                node.Tape = true;
+                                this.treeView.Nodes["Tapes"].Nodes.Add(node);
+                            }
+                            else
+                            {
+                                node.ImageIndex = node.SelectedImageIndex = 4;
+                                this.treeView.Nodes["RadioStations"].Nodes.Add(node);
+                            }
+                            // The Name attribute holds the track title for tapes and the station name
+                            // for radio entries.
+                            if (Reader.MoveToAttribute("Name"))
+                                node.Station = Reader.Value;
+                            if (Reader.MoveToAttribute("URL"))
+                                node.URL = Reader.Value;
                         }
-                        else
-                        {
-                            node.ImageIndex = node.SelectedImageIndex = 4;
-                            this.treeView.Nodes["RadioStations"].Nodes.Add(node);
-                        }
-                        // The Name attribute holds the track title for tapes and the station name
-                        // for radio entries.
-                        if (Reader.MoveToAttribute("Name"))
-                            node.Station = Reader.Value;
-                        if (Reader.MoveToAttribute("URL"))
-                            node.URL = Reader.Value;
-                    }
-            Reader.Close();
+                Reader.Close();
+            }
         }
 
         /// <summary>Read the poster nodes from poster XML.</summary>
         private void ReadPosters()
         {
-            XmlReader Reader = XmlReader.Create(this.XMLArcadePosters);
-            while (Reader.Read())
-                if (Reader.NodeType == XmlNodeType.Element)
-                    if (Reader.Name.StartsWith("Poster"))
-                    {
-                        TreeNodePoster node = new TreeNodePoster();
-                        node.Name = Reader.Name;
-                        node.Text = node.Name;
-                        if (Reader.MoveToAttribute("Texture"))
-                            node.Texture = Reader.Value;
+            using (XmlReader Reader = XmlReader.Create(this.XMLArcadePosters))
+            {
+                while (Reader.Read())
+                    if (Reader.NodeType == XmlNodeType.Element)
+                        if (Reader.Name.StartsWith("Poster"))
+                        {
+                            TreeNodePoster node = new TreeNodePoster();
+                            node.Name = Reader.Name;
+                            node.Text = node.Name;
+                            if (Reader.MoveToAttribute("Texture"))
+                                node.Texture = Reader.Value;
 
-                        this.treeView.Nodes["Posters"].Nodes.Add(node);
-                    }
-            Reader.Close();
+                            this.treeView.Nodes["Posters"].Nodes.Add(node);
+                        }
+                Reader.Close();
+            }
         }
         #endregion
 
@@ -580,7 +586,7 @@ namespace NewRetroArcadeLauncher
 
                     // One decimal place, e.g. a slider value of 75 becomes 0.75 and is written as
                     // "0.8".
-                    writer.WriteElementString("GameVolume", string.Format("{0:0.0}", Parent.GameVolume));
+                    writer.WriteElementString("GameVolume", string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.0}", Parent.GameVolume));
 
                     if (Parent.GameImageFile.Length > 0)
                         writer.WriteElementString("GameImage", Parent.GameImageFile);
@@ -1107,9 +1113,11 @@ namespace NewRetroArcadeLauncher
             if (this.arcadeMapObject == Point.Empty)
                 return;
 
-            Pen p = new Pen(Color.FromArgb(255, Color.HotPink), 2f);
-            e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-            e.Graphics.DrawEllipse(p, this.arcadeMapObject.X - 6, this.arcadeMapObject.Y - 6, 12, 12);
+            using (Pen p = new Pen(Color.FromArgb(255, Color.HotPink), 2f))
+            {
+                e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+                e.Graphics.DrawEllipse(p, this.arcadeMapObject.X - 6, this.arcadeMapObject.Y - 6, 12, 12);
+            }
         }
         #endregion
 

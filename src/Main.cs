@@ -20,6 +20,8 @@ namespace NewRetroArcadeLauncher
         /// </summary>
         static string[] QualityValueString = { "Low", "Medium", "High", "Ultra", "Custom" };
         List<string> GameROMsList = new List<string>();
+        /// <summary>Set once Form1_Load has restored the saved settings into the controls.</summary>
+        bool SettingsLoaded = false;
         /// <summary>
         /// The order must match the items in comboEmulatorList, since SelectedIndex is cast
         /// straight to this enum.
@@ -149,6 +151,7 @@ namespace NewRetroArcadeLauncher
             trackPlayerSpeed.Value = Settings.Default.PlayerSpeed;
             trackTurnSpeed.Value = Settings.Default.ControllerTurn;
             checkboxSNESSaves.Checked = Settings.Default.SNESSaves;
+            SettingsLoaded = true;
             labelStatus.Text = "Launcher initialized...";
         }
 
@@ -293,6 +296,10 @@ namespace NewRetroArcadeLauncher
 
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A close from Form1_Load before the settings were restored (no Content folder, or the
+            // game pack page) stores nothing, so the designer's values don't replace them.
+            if (!SettingsLoaded)
+                return;
             // Indices and track values are narrowed to byte for storage. All ranges here stay
             // below 256 except the movement tracks, which are stored unnarrowed.
             Settings.Default.Resolution = (byte)comboResolution.SelectedIndex;

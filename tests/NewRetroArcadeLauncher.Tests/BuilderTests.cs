@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -200,8 +201,12 @@ namespace NewRetroArcadeLauncher.Tests
         [Fact]
         public void SaveArcadeMachines_LeavesButtonsAndArtOffSnesMachines_AndWritesEachPanelAsTextureOrColour()
         {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            // A comma decimal separator must not change how the volumes are read or written.
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             using (var game = new GameFolder())
             using (Builder builder = Show<Builder>())
+            try
             {
                 Select(builder, "ArcadeMachines", "ArcadeMachineSNES");
                 Get(builder, "textGame").Text = "game4.sfc";
@@ -219,6 +224,7 @@ namespace NewRetroArcadeLauncher.Tests
                 Assert.Null(one.Element("GameImage"));
                 Assert.Equal("Layout4Button", (string)one.Element("ButtonLayout"));
             }
+            finally { CultureInfo.CurrentCulture = culture; }
         }
 
         [Fact]

@@ -43,11 +43,13 @@ namespace NewRetroArcadeLauncher.Tests
             using (var game = new GameFolder())
             {
                 Directory.Delete(game.Content, true);
+                Settings.Default.OverallQuality = 1;
                 Main main = null;
                 var seen = Modal.Run(() => main = Show<Main>(), Modal.Press(DialogResult.OK));
 
                 Assert.StartsWith("Failed to find Content folder.", Modal.Text(seen.Single()));
                 Assert.False(main.Visible);
+                Assert.Equal(1, Settings.Default.OverallQuality);
             }
         }
 
