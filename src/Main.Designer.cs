@@ -26,8 +26,8 @@ namespace NewRetroArcadeLauncher
         private ComponentFactory.Krypton.Toolkit.KryptonButton buttonPlayNewRetroArcade;
         private ComponentFactory.Krypton.Toolkit.KryptonComboBox comboEmulatorList;
         private ComponentFactory.Krypton.Toolkit.KryptonComboBox comboEmulatorRoms;
-        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel2;
-        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel1;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel labelEmulatorRoms;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel labelEmulatorList;
         private ComponentFactory.Krypton.Toolkit.KryptonTrackBar trackEffectsQuality;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel labelTextureQuality;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel labelEffectsQuality;
@@ -44,9 +44,9 @@ namespace NewRetroArcadeLauncher
         private ComponentFactory.Krypton.Toolkit.KryptonLabel labelShadows;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel labelPostProcessQuality;
         private ComponentFactory.Krypton.Toolkit.KryptonTrackBar trackPostProcessQuality;
-        private ComponentFactory.Krypton.Toolkit.KryptonLabel labelPostProcesss;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel labelPostProcess;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel labelScreenPercentageQuality;
-        private ComponentFactory.Krypton.Toolkit.KryptonTrackBar trackScreenPercntageQuality;
+        private ComponentFactory.Krypton.Toolkit.KryptonTrackBar trackScreenPercentageQuality;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel labelScreenPercentage;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel labelVolumeLevel;
         private ComponentFactory.Krypton.Toolkit.KryptonTrackBar trackVolumeLevel;
@@ -79,10 +79,10 @@ namespace NewRetroArcadeLauncher
         private ComponentFactory.Krypton.Toolkit.KryptonCheckButton buttonNewRetroArcade;
         private ComponentFactory.Krypton.Toolkit.KryptonCheckButton buttonNewRetroEmulator;
         private ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup headerNewRetroArcade;
-        private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel1;
+        private ComponentFactory.Krypton.Toolkit.KryptonPanel panelNewRetroArcade;
         private ComponentFactory.Krypton.Toolkit.KryptonGroup groupNewRetroArcadePicture;
         private ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup headerNewRetroEmulator;
-        private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel2;
+        private ComponentFactory.Krypton.Toolkit.KryptonPanel panelNewRetroEmulator;
         private ComponentFactory.Krypton.Toolkit.KryptonGroup groupNewRetroEmulatorPicture;
 
 
@@ -112,15 +112,15 @@ namespace NewRetroArcadeLauncher
             this.kryptonManager = new ComponentFactory.Krypton.Toolkit.KryptonManager(this.components);
             this.MainPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.headerNewRetroEmulator = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
-            this.kryptonPanel2 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.panelNewRetroEmulator = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.groupNewRetroEmulatorPicture = new ComponentFactory.Krypton.Toolkit.KryptonGroup();
             this.buttonPlayNewRetroEmulator = new ComponentFactory.Krypton.Toolkit.KryptonButton();
-            this.kryptonLabel2 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-            this.kryptonLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.labelEmulatorRoms = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.labelEmulatorList = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.comboEmulatorRoms = new ComponentFactory.Krypton.Toolkit.KryptonComboBox();
             this.comboEmulatorList = new ComponentFactory.Krypton.Toolkit.KryptonComboBox();
             this.headerNewRetroArcade = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
-            this.kryptonPanel1 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.panelNewRetroArcade = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.buttonPlayNewRetroArcade = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.groupNewRetroArcadePicture = new ComponentFactory.Krypton.Toolkit.KryptonGroup();
             this.buttonViewControls = new ComponentFactory.Krypton.Toolkit.KryptonButton();
@@ -154,7 +154,7 @@ namespace NewRetroArcadeLauncher
             this.trackViewDistanceQuality = new ComponentFactory.Krypton.Toolkit.KryptonTrackBar();
             this.trackTextureQuality = new ComponentFactory.Krypton.Toolkit.KryptonTrackBar();
             this.trackShadowQuality = new ComponentFactory.Krypton.Toolkit.KryptonTrackBar();
-            this.trackScreenPercntageQuality = new ComponentFactory.Krypton.Toolkit.KryptonTrackBar();
+            this.trackScreenPercentageQuality = new ComponentFactory.Krypton.Toolkit.KryptonTrackBar();
             this.trackAntiAliasingQuality = new ComponentFactory.Krypton.Toolkit.KryptonTrackBar();
             this.trackPostProcessQuality = new ComponentFactory.Krypton.Toolkit.KryptonTrackBar();
             this.trackOverallQuality = new ComponentFactory.Krypton.Toolkit.KryptonTrackBar();
@@ -169,7 +169,7 @@ namespace NewRetroArcadeLauncher
             this.labelScreenPercentageQuality = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.labelScreenPercentage = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.labelResolution = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-            this.labelPostProcesss = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.labelPostProcess = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.labelAntiAliasing = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.labelPostProcessQuality = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.labelAntiAliasingQuality = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -193,8 +193,8 @@ namespace NewRetroArcadeLauncher
             ((System.ComponentModel.ISupportInitialize)(this.headerNewRetroEmulator.Panel)).BeginInit();
             this.headerNewRetroEmulator.Panel.SuspendLayout();
             this.headerNewRetroEmulator.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel2)).BeginInit();
-            this.kryptonPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelNewRetroEmulator)).BeginInit();
+            this.panelNewRetroEmulator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.groupNewRetroEmulatorPicture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupNewRetroEmulatorPicture.Panel)).BeginInit();
             this.groupNewRetroEmulatorPicture.SuspendLayout();
@@ -204,8 +204,8 @@ namespace NewRetroArcadeLauncher
             ((System.ComponentModel.ISupportInitialize)(this.headerNewRetroArcade.Panel)).BeginInit();
             this.headerNewRetroArcade.Panel.SuspendLayout();
             this.headerNewRetroArcade.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel1)).BeginInit();
-            this.kryptonPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelNewRetroArcade)).BeginInit();
+            this.panelNewRetroArcade.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.groupNewRetroArcadePicture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupNewRetroArcadePicture.Panel)).BeginInit();
             this.groupNewRetroArcadePicture.SuspendLayout();
@@ -261,25 +261,25 @@ namespace NewRetroArcadeLauncher
             //
             // headerNewRetroEmulator.Panel
             //
-            this.headerNewRetroEmulator.Panel.Controls.Add(this.kryptonPanel2);
+            this.headerNewRetroEmulator.Panel.Controls.Add(this.panelNewRetroEmulator);
             this.headerNewRetroEmulator.Size = new System.Drawing.Size(293, 256);
             this.headerNewRetroEmulator.TabIndex = 52;
             this.headerNewRetroEmulator.ValuesPrimary.Heading = "NewRetroEmulator";
             this.headerNewRetroEmulator.ValuesPrimary.Image = global::NewRetroArcadeLauncher.Properties.Resources.gbicon;
             //
-            // kryptonPanel2
+            // panelNewRetroEmulator
             //
-            this.kryptonPanel2.Controls.Add(this.groupNewRetroEmulatorPicture);
-            this.kryptonPanel2.Controls.Add(this.buttonPlayNewRetroEmulator);
-            this.kryptonPanel2.Controls.Add(this.kryptonLabel2);
-            this.kryptonPanel2.Controls.Add(this.kryptonLabel1);
-            this.kryptonPanel2.Controls.Add(this.comboEmulatorRoms);
-            this.kryptonPanel2.Controls.Add(this.comboEmulatorList);
-            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.kryptonPanel2.Location = new System.Drawing.Point(0, 0);
-            this.kryptonPanel2.Name = "kryptonPanel2";
-            this.kryptonPanel2.Size = new System.Drawing.Size(291, 231);
-            this.kryptonPanel2.TabIndex = 0;
+            this.panelNewRetroEmulator.Controls.Add(this.groupNewRetroEmulatorPicture);
+            this.panelNewRetroEmulator.Controls.Add(this.buttonPlayNewRetroEmulator);
+            this.panelNewRetroEmulator.Controls.Add(this.labelEmulatorRoms);
+            this.panelNewRetroEmulator.Controls.Add(this.labelEmulatorList);
+            this.panelNewRetroEmulator.Controls.Add(this.comboEmulatorRoms);
+            this.panelNewRetroEmulator.Controls.Add(this.comboEmulatorList);
+            this.panelNewRetroEmulator.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelNewRetroEmulator.Location = new System.Drawing.Point(0, 0);
+            this.panelNewRetroEmulator.Name = "panelNewRetroEmulator";
+            this.panelNewRetroEmulator.Size = new System.Drawing.Size(291, 231);
+            this.panelNewRetroEmulator.TabIndex = 0;
             //
             // groupNewRetroEmulatorPicture
             //
@@ -309,29 +309,29 @@ namespace NewRetroArcadeLauncher
             this.buttonPlayNewRetroEmulator.Values.Text = "Play NewRetroEmulator";
             this.buttonPlayNewRetroEmulator.Click += new System.EventHandler(this.buttonPlayNewRetroEmulator_Click);
             //
-            // kryptonLabel2
+            // labelEmulatorRoms
             //
-            this.kryptonLabel2.AutoSize = false;
-            this.kryptonLabel2.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalPanel;
-            this.kryptonLabel2.Location = new System.Drawing.Point(5, 157);
-            this.kryptonLabel2.Name = "kryptonLabel2";
-            this.kryptonLabel2.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.kryptonLabel2.Size = new System.Drawing.Size(64, 21);
-            this.kryptonLabel2.StateNormal.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Far;
-            this.kryptonLabel2.TabIndex = 15;
-            this.kryptonLabel2.Values.Text = "Game:";
+            this.labelEmulatorRoms.AutoSize = false;
+            this.labelEmulatorRoms.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalPanel;
+            this.labelEmulatorRoms.Location = new System.Drawing.Point(5, 157);
+            this.labelEmulatorRoms.Name = "labelEmulatorRoms";
+            this.labelEmulatorRoms.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.labelEmulatorRoms.Size = new System.Drawing.Size(64, 21);
+            this.labelEmulatorRoms.StateNormal.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Far;
+            this.labelEmulatorRoms.TabIndex = 15;
+            this.labelEmulatorRoms.Values.Text = "Game:";
             //
-            // kryptonLabel1
+            // labelEmulatorList
             //
-            this.kryptonLabel1.AutoSize = false;
-            this.kryptonLabel1.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalPanel;
-            this.kryptonLabel1.Location = new System.Drawing.Point(5, 130);
-            this.kryptonLabel1.Name = "kryptonLabel1";
-            this.kryptonLabel1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.kryptonLabel1.Size = new System.Drawing.Size(64, 21);
-            this.kryptonLabel1.StateNormal.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Far;
-            this.kryptonLabel1.TabIndex = 14;
-            this.kryptonLabel1.Values.Text = "Emulator:";
+            this.labelEmulatorList.AutoSize = false;
+            this.labelEmulatorList.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalPanel;
+            this.labelEmulatorList.Location = new System.Drawing.Point(5, 130);
+            this.labelEmulatorList.Name = "labelEmulatorList";
+            this.labelEmulatorList.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.labelEmulatorList.Size = new System.Drawing.Size(64, 21);
+            this.labelEmulatorList.StateNormal.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Far;
+            this.labelEmulatorList.TabIndex = 14;
+            this.labelEmulatorList.Values.Text = "Emulator:";
             //
             // comboEmulatorRoms
             //
@@ -370,22 +370,22 @@ namespace NewRetroArcadeLauncher
             //
             // headerNewRetroArcade.Panel
             //
-            this.headerNewRetroArcade.Panel.Controls.Add(this.kryptonPanel1);
+            this.headerNewRetroArcade.Panel.Controls.Add(this.panelNewRetroArcade);
             this.headerNewRetroArcade.Size = new System.Drawing.Size(293, 256);
             this.headerNewRetroArcade.TabIndex = 51;
             this.headerNewRetroArcade.ValuesPrimary.Heading = "NewRetroArcade";
             this.headerNewRetroArcade.ValuesPrimary.Image = global::NewRetroArcadeLauncher.Properties.Resources.dcg;
             //
-            // kryptonPanel1
+            // panelNewRetroArcade
             //
-            this.kryptonPanel1.Controls.Add(this.buttonPlayNewRetroArcade);
-            this.kryptonPanel1.Controls.Add(this.groupNewRetroArcadePicture);
-            this.kryptonPanel1.Controls.Add(this.buttonViewControls);
-            this.kryptonPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.kryptonPanel1.Location = new System.Drawing.Point(0, 0);
-            this.kryptonPanel1.Name = "kryptonPanel1";
-            this.kryptonPanel1.Size = new System.Drawing.Size(291, 231);
-            this.kryptonPanel1.TabIndex = 0;
+            this.panelNewRetroArcade.Controls.Add(this.buttonPlayNewRetroArcade);
+            this.panelNewRetroArcade.Controls.Add(this.groupNewRetroArcadePicture);
+            this.panelNewRetroArcade.Controls.Add(this.buttonViewControls);
+            this.panelNewRetroArcade.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelNewRetroArcade.Location = new System.Drawing.Point(0, 0);
+            this.panelNewRetroArcade.Name = "panelNewRetroArcade";
+            this.panelNewRetroArcade.Size = new System.Drawing.Size(291, 231);
+            this.panelNewRetroArcade.TabIndex = 0;
             //
             // buttonPlayNewRetroArcade
             //
@@ -791,7 +791,7 @@ namespace NewRetroArcadeLauncher
             this.panelSettings.Controls.Add(this.trackViewDistanceQuality);
             this.panelSettings.Controls.Add(this.trackTextureQuality);
             this.panelSettings.Controls.Add(this.trackShadowQuality);
-            this.panelSettings.Controls.Add(this.trackScreenPercntageQuality);
+            this.panelSettings.Controls.Add(this.trackScreenPercentageQuality);
             this.panelSettings.Controls.Add(this.trackAntiAliasingQuality);
             this.panelSettings.Controls.Add(this.trackPostProcessQuality);
             this.panelSettings.Controls.Add(this.trackOverallQuality);
@@ -806,7 +806,7 @@ namespace NewRetroArcadeLauncher
             this.panelSettings.Controls.Add(this.labelScreenPercentageQuality);
             this.panelSettings.Controls.Add(this.labelScreenPercentage);
             this.panelSettings.Controls.Add(this.labelResolution);
-            this.panelSettings.Controls.Add(this.labelPostProcesss);
+            this.panelSettings.Controls.Add(this.labelPostProcess);
             this.panelSettings.Controls.Add(this.labelAntiAliasing);
             this.panelSettings.Controls.Add(this.labelPostProcessQuality);
             this.panelSettings.Controls.Add(this.labelAntiAliasingQuality);
@@ -894,24 +894,24 @@ namespace NewRetroArcadeLauncher
             this.trackShadowQuality.TrackBarSize = ComponentFactory.Krypton.Toolkit.PaletteTrackBarSize.Small;
             this.trackShadowQuality.ValueChanged += new System.EventHandler(this.trackSettings_ValueChanged);
             //
-            // trackScreenPercntageQuality
+            // trackScreenPercentageQuality
             //
-            this.trackScreenPercntageQuality.BackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.GroupCustom1;
-            this.trackScreenPercntageQuality.DrawBackground = true;
-            this.trackScreenPercntageQuality.Location = new System.Drawing.Point(122, 272);
-            this.trackScreenPercntageQuality.Maximum = 100;
-            this.trackScreenPercntageQuality.Minimum = 50;
-            this.trackScreenPercntageQuality.Name = "trackScreenPercntageQuality";
-            this.trackScreenPercntageQuality.Size = new System.Drawing.Size(180, 25);
-            this.trackScreenPercntageQuality.SmallChange = 5;
-            this.trackScreenPercntageQuality.TabIndex = 31;
-            this.trackScreenPercntageQuality.TickFrequency = 5;
-            this.trackScreenPercntageQuality.TickStyle = System.Windows.Forms.TickStyle.Both;
-            this.toolTip.SetToolTip(this.trackScreenPercntageQuality, "Screen Percentage or \'Resolution Scale\' adjusts the overall resolution of the sc" +
+            this.trackScreenPercentageQuality.BackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.GroupCustom1;
+            this.trackScreenPercentageQuality.DrawBackground = true;
+            this.trackScreenPercentageQuality.Location = new System.Drawing.Point(122, 272);
+            this.trackScreenPercentageQuality.Maximum = 100;
+            this.trackScreenPercentageQuality.Minimum = 50;
+            this.trackScreenPercentageQuality.Name = "trackScreenPercentageQuality";
+            this.trackScreenPercentageQuality.Size = new System.Drawing.Size(180, 25);
+            this.trackScreenPercentageQuality.SmallChange = 5;
+            this.trackScreenPercentageQuality.TabIndex = 31;
+            this.trackScreenPercentageQuality.TickFrequency = 5;
+            this.trackScreenPercentageQuality.TickStyle = System.Windows.Forms.TickStyle.Both;
+            this.toolTip.SetToolTip(this.trackScreenPercentageQuality, "Screen Percentage or \'Resolution Scale\' adjusts the overall resolution of the sc" +
         "reen buffer.");
-            this.trackScreenPercntageQuality.TrackBarSize = ComponentFactory.Krypton.Toolkit.PaletteTrackBarSize.Small;
-            this.trackScreenPercntageQuality.Value = 100;
-            this.trackScreenPercntageQuality.ValueChanged += new System.EventHandler(this.trackSettings_ValueChanged);
+            this.trackScreenPercentageQuality.TrackBarSize = ComponentFactory.Krypton.Toolkit.PaletteTrackBarSize.Small;
+            this.trackScreenPercentageQuality.Value = 100;
+            this.trackScreenPercentageQuality.ValueChanged += new System.EventHandler(this.trackSettings_ValueChanged);
             //
             // trackAntiAliasingQuality
             //
@@ -1096,17 +1096,17 @@ namespace NewRetroArcadeLauncher
             this.toolTip.SetToolTip(this.labelResolution, "Resolution of the game or the game window.");
             this.labelResolution.Values.Text = "Resolution:";
             //
-            // labelPostProcesss
+            // labelPostProcess
             //
-            this.labelPostProcesss.AutoSize = false;
-            this.labelPostProcesss.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalPanel;
-            this.labelPostProcesss.Location = new System.Drawing.Point(-1, 209);
-            this.labelPostProcesss.Name = "labelPostProcesss";
-            this.labelPostProcesss.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.labelPostProcesss.Size = new System.Drawing.Size(114, 25);
-            this.labelPostProcesss.StateNormal.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Far;
-            this.labelPostProcesss.TabIndex = 27;
-            this.labelPostProcesss.Values.Text = "Post Process:";
+            this.labelPostProcess.AutoSize = false;
+            this.labelPostProcess.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.NormalPanel;
+            this.labelPostProcess.Location = new System.Drawing.Point(-1, 209);
+            this.labelPostProcess.Name = "labelPostProcess";
+            this.labelPostProcess.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.labelPostProcess.Size = new System.Drawing.Size(114, 25);
+            this.labelPostProcess.StateNormal.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Far;
+            this.labelPostProcess.TabIndex = 27;
+            this.labelPostProcess.Values.Text = "Post Process:";
             //
             // labelAntiAliasing
             //
@@ -1274,8 +1274,8 @@ namespace NewRetroArcadeLauncher
             this.headerNewRetroEmulator.Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerNewRetroEmulator)).EndInit();
             this.headerNewRetroEmulator.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel2)).EndInit();
-            this.kryptonPanel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelNewRetroEmulator)).EndInit();
+            this.panelNewRetroEmulator.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.groupNewRetroEmulatorPicture.Panel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupNewRetroEmulatorPicture)).EndInit();
             this.groupNewRetroEmulatorPicture.ResumeLayout(false);
@@ -1285,8 +1285,8 @@ namespace NewRetroArcadeLauncher
             this.headerNewRetroArcade.Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerNewRetroArcade)).EndInit();
             this.headerNewRetroArcade.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel1)).EndInit();
-            this.kryptonPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelNewRetroArcade)).EndInit();
+            this.panelNewRetroArcade.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.groupNewRetroArcadePicture.Panel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupNewRetroArcadePicture)).EndInit();
             this.groupNewRetroArcadePicture.ResumeLayout(false);

@@ -137,7 +137,7 @@ namespace NewRetroArcadeLauncher
                 trackPostProcessQuality.Value = Settings.Default.PostProcessQuality;
                 trackViewDistanceQuality.Value = Settings.Default.ViewDistanceQuality;
                 trackAntiAliasingQuality.Value = Settings.Default.AntiAliasingQuality;
-                trackScreenPercntageQuality.Value = Settings.Default.ScreenPercntageQuality;
+                trackScreenPercentageQuality.Value = Settings.Default.ScreenPercntageQuality;
             }
 
             checkboxGameboyScreen.Checked = Settings.Default.GameboyScreenLight;
@@ -194,15 +194,15 @@ namespace NewRetroArcadeLauncher
                 // High or Ultra give 100. These stay within the track's 50 to 100 range.
                 if (tempTrack == (int)QualityValue.LOW)
                 {
-                    trackScreenPercntageQuality.Value = 50;
+                    trackScreenPercentageQuality.Value = 50;
                 }
                 else if (tempTrack == (int)QualityValue.MEDIUM)
                 {
-                    trackScreenPercntageQuality.Value = 75;
+                    trackScreenPercentageQuality.Value = 75;
                 }
                 else
                 {
-                    trackScreenPercntageQuality.Value = 100;
+                    trackScreenPercentageQuality.Value = 100;
                 }
             }
 
@@ -214,7 +214,7 @@ namespace NewRetroArcadeLauncher
             trackPostProcessQuality.Enabled = TrackCustom;
             trackViewDistanceQuality.Enabled = TrackCustom;
             trackAntiAliasingQuality.Enabled = TrackCustom;
-            trackScreenPercntageQuality.Enabled = TrackCustom;
+            trackScreenPercentageQuality.Enabled = TrackCustom;
 
 
             labelShadowQuality.Text = QualityValueString[trackShadowQuality.Value];
@@ -225,7 +225,7 @@ namespace NewRetroArcadeLauncher
             labelAntiAliasingQuality.Text = QualityValueString[trackAntiAliasingQuality.Value];
             // Screen percentage is a plain number, not a quality index, so it is shown with a "%"
             // suffix instead of going through QualityValueString.
-            labelScreenPercentageQuality.Text = trackScreenPercntageQuality.Value.ToString() + "%";
+            labelScreenPercentageQuality.Text = trackScreenPercentageQuality.Value.ToString() + "%";
 
             labelVolumeLevel.Text = trackVolumeLevel.Value.ToString();
         }
@@ -314,7 +314,7 @@ namespace NewRetroArcadeLauncher
                 Settings.Default.PostProcessQuality = (byte)trackPostProcessQuality.Value;
                 Settings.Default.ViewDistanceQuality = (byte)trackViewDistanceQuality.Value;
                 Settings.Default.AntiAliasingQuality = (byte)trackAntiAliasingQuality.Value;
-                Settings.Default.ScreenPercntageQuality = (byte)trackScreenPercntageQuality.Value;
+                Settings.Default.ScreenPercntageQuality = (byte)trackScreenPercentageQuality.Value;
             }
 
             Settings.Default.GameboyScreenLight = checkboxGameboyScreen.Checked;
@@ -371,7 +371,7 @@ namespace NewRetroArcadeLauncher
             startInfo.Arguments+= " -EffectsQuality=" + trackEffectsQuality.Value.ToString();
             startInfo.Arguments+= " -ViewQuality=" + trackViewDistanceQuality.Value.ToString();
             startInfo.Arguments+= " -PostProcessQuality=" + trackPostProcessQuality.Value.ToString();
-            startInfo.Arguments+= " -ResolutionQuality=" + trackScreenPercntageQuality.Value.ToString();
+            startInfo.Arguments+= " -ResolutionQuality=" + trackScreenPercentageQuality.Value.ToString();
             startInfo.Arguments+= " -ControllerTurn=" + trackTurnSpeed.Value.ToString();
             startInfo.Arguments+= " -PlayerAccel=" + trackPlayerAccel.Value.ToString();
             startInfo.Arguments+= " -PlayerSpeed=" + trackPlayerSpeed.Value.ToString();

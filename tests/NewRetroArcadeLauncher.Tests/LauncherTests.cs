@@ -95,7 +95,7 @@ namespace NewRetroArcadeLauncher.Tests
                     Assert.Equal(label, Get(main, "label" + feature + "Quality").Text);
                 }
                 Assert.Equal(label, Get(main, "labelOverallSetting").Text);
-                Assert.Equal(screenPercentage, Get<TrackBar>(main, "trackScreenPercntageQuality").Value);
+                Assert.Equal(screenPercentage, Get<TrackBar>(main, "trackScreenPercentageQuality").Value);
                 Assert.Equal(screenPercentage + "%", Get(main, "labelScreenPercentageQuality").Text);
             }
         }
@@ -112,7 +112,7 @@ namespace NewRetroArcadeLauncher.Tests
 
                 Assert.Equal("Custom", Get(main, "labelOverallSetting").Text);
                 Assert.True(Get(main, "trackShadowQuality").Enabled);
-                Assert.True(Get(main, "trackScreenPercntageQuality").Enabled);
+                Assert.True(Get(main, "trackScreenPercentageQuality").Enabled);
                 Assert.Equal("Medium", Get(main, "labelShadowQuality").Text);
                 Assert.Equal(3, Get<TrackBar>(main, "trackTextureQuality").Value);
                 Assert.Equal("35", Get(main, "labelVolumeLevel").Text);
@@ -230,7 +230,7 @@ namespace NewRetroArcadeLauncher.Tests
                     Get<ComboBox>(main, "comboResolution").SelectedIndex = 3;
                     Get<TrackBar>(main, "trackOverallQuality").Value = 4;
                     Get<TrackBar>(main, "trackShadowQuality").Value = 1;
-                    Get<TrackBar>(main, "trackScreenPercntageQuality").Value = 60;
+                    Get<TrackBar>(main, "trackScreenPercentageQuality").Value = 60;
                     Get<TrackBar>(main, "trackPlayerSpeed").Value = 400;
                     Get<ComboBox>(main, "comboRadioMode").SelectedIndex = 2;
                     Get<CheckBox>(main, "checkboxSNESSaves").Checked = false;
@@ -242,7 +242,7 @@ namespace NewRetroArcadeLauncher.Tests
                     Assert.Equal("1280x720", Get(main, "comboResolution").Text);
                     Assert.Equal("Custom", Get(main, "labelOverallSetting").Text);
                     Assert.Equal(1, Get<TrackBar>(main, "trackShadowQuality").Value);
-                    Assert.Equal(60, Get<TrackBar>(main, "trackScreenPercntageQuality").Value);
+                    Assert.Equal(60, Get<TrackBar>(main, "trackScreenPercentageQuality").Value);
                     Assert.Equal(400, Get<TrackBar>(main, "trackPlayerSpeed").Value);
                     Assert.Equal("Disabled", Get(main, "comboRadioMode").Text);
                     Assert.False(Get<CheckBox>(main, "checkboxSNESSaves").Checked);
@@ -266,7 +266,7 @@ namespace NewRetroArcadeLauncher.Tests
                 {
                     Assert.Equal("Low", Get(main, "labelOverallSetting").Text);
                     Assert.Equal("Low", Get(main, "labelShadowQuality").Text);
-                    Assert.Equal(50, Get<TrackBar>(main, "trackScreenPercntageQuality").Value);
+                    Assert.Equal(50, Get<TrackBar>(main, "trackScreenPercentageQuality").Value);
                 }
             }
         }
