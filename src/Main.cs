@@ -176,27 +176,27 @@ namespace NewRetroArcadeLauncher
         {
             labelOverallSetting.Text = QualityValueString[trackOverallQuality.Value];
 
-            int tempTrack = trackOverallQuality.Value;
-            bool TrackCustom = ((tempTrack< (int)QualityValue.CUSTOM) ? false : true) ;
+            int overall = trackOverallQuality.Value;
+            bool TrackCustom = overall >= (int)QualityValue.CUSTOM;
             // For a preset (0 to 3), every feature track is forced to the same level. Each
             // assignment raises ValueChanged and re-enters this handler. That settles because the
             // handler sets the same values again, and an unchanged value raises no further event.
             if(!TrackCustom)
             {
-                trackShadowQuality.Value = tempTrack;
-                trackTextureQuality.Value = tempTrack;
-                trackEffectsQuality.Value = tempTrack;
-                trackPostProcessQuality.Value = tempTrack;
-                trackViewDistanceQuality.Value = tempTrack;
-                trackAntiAliasingQuality.Value = tempTrack;
+                trackShadowQuality.Value = overall;
+                trackTextureQuality.Value = overall;
+                trackEffectsQuality.Value = overall;
+                trackPostProcessQuality.Value = overall;
+                trackViewDistanceQuality.Value = overall;
+                trackAntiAliasingQuality.Value = overall;
 
                 // The screen percentage follows the preset: Low gives 50, Medium gives 75, and
                 // High or Ultra give 100. These stay within the track's 50 to 100 range.
-                if (tempTrack == (int)QualityValue.LOW)
+                if (overall == (int)QualityValue.LOW)
                 {
                     trackScreenPercentageQuality.Value = 50;
                 }
-                else if (tempTrack == (int)QualityValue.MEDIUM)
+                else if (overall == (int)QualityValue.MEDIUM)
                 {
                     trackScreenPercentageQuality.Value = 75;
                 }
@@ -238,48 +238,48 @@ namespace NewRetroArcadeLauncher
             StringComparison comparison = StringComparison.CurrentCultureIgnoreCase;
             // The EmulatorValue order must match the items in comboEmulatorList. A SelectedIndex
             // of -1, with nothing chosen, falls to the default branch and is treated as MAME.
-            EmulatorValue evalue = (EmulatorValue)comboEmulatorList.SelectedIndex;
+            EmulatorValue emulator = (EmulatorValue)comboEmulatorList.SelectedIndex;
             foreach (string rom in GameROMsList)
             {
-                string temp = Path.GetFileName(rom);
+                string fileName = Path.GetFileName(rom);
                 // Extension and name checks ignore case, so "GAME.ZIP" is listed like "game.zip".
                 // Because MAME lists every .zip, these two archive names are filtered out by name.
-                if (!temp.Equals("neogeo.zip", comparison) && !temp.Equals("qsound.zip", comparison)) //Exclude BIOS files visually for playability.
+                if (!fileName.Equals("neogeo.zip", comparison) && !fileName.Equals("qsound.zip", comparison)) //Exclude BIOS files visually for playability.
                 {
-                    string extension = Path.GetExtension(temp);
+                    string extension = Path.GetExtension(fileName);
 
 
-                    switch (evalue)
+                    switch (emulator)
                     {
                         default:
                         case EmulatorValue.MAME:
                             if (extension.Equals(".zip", comparison))
                             {
-                                comboEmulatorRoms.Items.Add(temp);
+                                comboEmulatorRoms.Items.Add(fileName);
                             }
                             break;
                         case EmulatorValue.NINTENDO:
                             if (extension.Equals(".nes", comparison))
                             {
-                                comboEmulatorRoms.Items.Add(temp);
+                                comboEmulatorRoms.Items.Add(fileName);
                             }
                             break;
                         case EmulatorValue.SNES:
                             if (extension.Equals(".sfc", comparison) || extension.Equals(".smc", comparison))
                             {
-                                comboEmulatorRoms.Items.Add(temp);
+                                comboEmulatorRoms.Items.Add(fileName);
                             }
                             break;
                         case EmulatorValue.GB:
                             if (extension.Equals(".gb", comparison) || extension.Equals(".gbc", comparison))
                             {
-                                comboEmulatorRoms.Items.Add(temp);
+                                comboEmulatorRoms.Items.Add(fileName);
                             }
                             break;
                         case EmulatorValue.GENESIS:
                             if (extension.Equals(".gen", comparison))
                             {
-                                comboEmulatorRoms.Items.Add(temp);
+                                comboEmulatorRoms.Items.Add(fileName);
                             }
                             break;
                     }
@@ -355,15 +355,15 @@ namespace NewRetroArcadeLauncher
 
             // Resolution entries are "WIDTHxHEIGHT". For example, "1600x900" splits at the 'x'
             // into -ResX=1600 and -ResY=900.
-            int tempfind = comboResolution.Text.IndexOf('x');
+            int separator = comboResolution.Text.IndexOf('x');
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.FileName = fullpath;
             // The level name comes first and is glued to its prefix. For example, "SNES" produces
             // "NewRetroEmulationSNES". With no level, the arguments start with a leading space
             // before -ResX.
             startInfo.Arguments = ((Level != null) ? ("NewRetroEmulation" + Level) : (""));
-            startInfo.Arguments+= " -ResX=" + comboResolution.Text.Substring(0, tempfind);
-            startInfo.Arguments+= " -ResY=" + comboResolution.Text.Substring(tempfind + 1);
+            startInfo.Arguments+= " -ResX=" + comboResolution.Text.Substring(0, separator);
+            startInfo.Arguments+= " -ResY=" + comboResolution.Text.Substring(separator + 1);
             startInfo.Arguments+= " -Volume=" + trackVolumeLevel.Value.ToString();
             startInfo.Arguments+= " -ShadowQuality=" + trackShadowQuality.Value.ToString();
             startInfo.Arguments+= " -AAQuality=" + trackAntiAliasingQuality.Value.ToString();
@@ -493,8 +493,8 @@ namespace NewRetroArcadeLauncher
 
         private void buttonArcadeBuilder_Click(object sender, EventArgs e)
         {
-            Builder load_Builder = new Builder();
-            load_Builder.ShowDialog();
+            Builder builder = new Builder();
+            builder.ShowDialog();
         }
 
         private void buttonGameOptions_Click(object sender, EventArgs e)
