@@ -67,21 +67,21 @@ namespace NewRetroArcadeLauncher
         private KryptonTextBox textCartridgeGameArt;
         private KryptonButton buttonOpenCartridgeGameArt;
         private KryptonHeaderGroup headerGameboy;
-        private KryptonPanel kryptonPanel1;
+        private KryptonPanel panelGameboy;
         private KryptonTextBox textGameboyGame;
         private KryptonLabel textGameboyName;
         private KryptonLabel labelGameboyGame;
         private KryptonLabel labelGameboyName;
         private KryptonButton buttonOpenGameboyGame;
         private KryptonHeaderGroup headerPoster;
-        private KryptonPanel kryptonPanel2;
+        private KryptonPanel panelPoster;
         private KryptonTextBox textPosterTexture;
         private KryptonLabel textPosterName;
         private KryptonLabel labelPosterTexture;
         private KryptonLabel labelPosterName;
         private KryptonButton buttonOpenPosterTexture;
         private KryptonHeaderGroup headerRadioTape;
-        private KryptonPanel buttonRadioTapeURL;
+        private KryptonPanel panelRadioTape;
         private KryptonTextBox textRadioTapeURL;
         private KryptonLabel labelRadioTapeURL;
         private KryptonTextBox textRadioTapeStationTrack;
@@ -106,7 +106,7 @@ namespace NewRetroArcadeLauncher
         private KryptonSplitContainer splitContainerTree;
         private System.ComponentModel.IContainer components;
         private KryptonHeaderGroup headerBuilder;
-        private KryptonPanel kryptonPanel4;
+        private KryptonPanel panelBuilder;
         private KryptonLabel kryptonLabel6;
         private KryptonLabel kryptonLabel5;
         private KryptonLabel kryptonLabel4;
@@ -119,7 +119,7 @@ namespace NewRetroArcadeLauncher
         private Point arcadeMapObject = Point.Empty;
         private PictureBox pictureBoxMap;
         private KryptonHeaderGroup headerMap;
-        private KryptonPanel kryptonPanel3;
+        private KryptonPanel panelMap;
         #region Constructor
 
         public Builder()
@@ -1150,12 +1150,12 @@ namespace NewRetroArcadeLauncher
             this.treeView = new ComponentFactory.Krypton.Toolkit.KryptonTreeView();
             this.imageListArcade = new System.Windows.Forms.ImageList(this.components);
             this.headerMap = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
-            this.kryptonPanel3 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.panelMap = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.pictureBoxMap = new System.Windows.Forms.PictureBox();
             this.buttonSave = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.buttonExit = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.headerBuilder = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
-            this.kryptonPanel4 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.panelBuilder = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.kryptonLabel6 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.kryptonLabel5 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.kryptonLabel4 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -1191,7 +1191,7 @@ namespace NewRetroArcadeLauncher
             this.buttonABColour = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.labelButtonColour = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.headerRadioTape = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
-            this.buttonRadioTapeURL = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.panelRadioTape = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.buttonOpenTrack = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.textRadioTapeURL = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.labelRadioTapeURL = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -1214,14 +1214,14 @@ namespace NewRetroArcadeLauncher
             this.textCartridgeGameArt = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.buttonOpenCartridgeGameArt = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.headerPoster = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
-            this.kryptonPanel2 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.panelPoster = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.textPosterTexture = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.textPosterName = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.labelPosterTexture = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.labelPosterName = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.buttonOpenPosterTexture = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.headerGameboy = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
-            this.kryptonPanel1 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.panelGameboy = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.textGameboyGame = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.textGameboyName = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.labelGameboyGame = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -1241,15 +1241,15 @@ namespace NewRetroArcadeLauncher
             ((System.ComponentModel.ISupportInitialize)(this.headerMap.Panel)).BeginInit();
             this.headerMap.Panel.SuspendLayout();
             this.headerMap.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel3)).BeginInit();
-            this.kryptonPanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelMap)).BeginInit();
+            this.panelMap.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxMap)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.headerBuilder)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.headerBuilder.Panel)).BeginInit();
             this.headerBuilder.Panel.SuspendLayout();
             this.headerBuilder.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel4)).BeginInit();
-            this.kryptonPanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelBuilder)).BeginInit();
+            this.panelBuilder.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headerArcadeMachine)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.headerArcadeMachine.Panel)).BeginInit();
             this.headerArcadeMachine.Panel.SuspendLayout();
@@ -1262,8 +1262,8 @@ namespace NewRetroArcadeLauncher
             ((System.ComponentModel.ISupportInitialize)(this.headerRadioTape.Panel)).BeginInit();
             this.headerRadioTape.Panel.SuspendLayout();
             this.headerRadioTape.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.buttonRadioTapeURL)).BeginInit();
-            this.buttonRadioTapeURL.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelRadioTape)).BeginInit();
+            this.panelRadioTape.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headerCartridge)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.headerCartridge.Panel)).BeginInit();
             this.headerCartridge.Panel.SuspendLayout();
@@ -1274,14 +1274,14 @@ namespace NewRetroArcadeLauncher
             ((System.ComponentModel.ISupportInitialize)(this.headerPoster.Panel)).BeginInit();
             this.headerPoster.Panel.SuspendLayout();
             this.headerPoster.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel2)).BeginInit();
-            this.kryptonPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelPoster)).BeginInit();
+            this.panelPoster.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headerGameboy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.headerGameboy.Panel)).BeginInit();
             this.headerGameboy.Panel.SuspendLayout();
             this.headerGameboy.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel1)).BeginInit();
-            this.kryptonPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelGameboy)).BeginInit();
+            this.panelGameboy.SuspendLayout();
             this.SuspendLayout();
             // 
             // BackPanel
@@ -1389,20 +1389,20 @@ namespace NewRetroArcadeLauncher
             // 
             // headerMap.Panel
             // 
-            this.headerMap.Panel.Controls.Add(this.kryptonPanel3);
+            this.headerMap.Panel.Controls.Add(this.panelMap);
             this.headerMap.Size = new System.Drawing.Size(255, 407);
             this.headerMap.TabIndex = 66;
             this.headerMap.ValuesPrimary.Heading = "Arcade Map";
             this.headerMap.ValuesPrimary.Image = global::NewRetroArcadeLauncher.Properties.Resources.dcg;
             // 
-            // kryptonPanel3
+            // panelMap
             // 
-            this.kryptonPanel3.Controls.Add(this.pictureBoxMap);
-            this.kryptonPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.kryptonPanel3.Location = new System.Drawing.Point(0, 0);
-            this.kryptonPanel3.Name = "kryptonPanel3";
-            this.kryptonPanel3.Size = new System.Drawing.Size(253, 382);
-            this.kryptonPanel3.TabIndex = 0;
+            this.panelMap.Controls.Add(this.pictureBoxMap);
+            this.panelMap.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMap.Location = new System.Drawing.Point(0, 0);
+            this.panelMap.Name = "panelMap";
+            this.panelMap.Size = new System.Drawing.Size(253, 382);
+            this.panelMap.TabIndex = 0;
             // 
             // pictureBoxMap
             // 
@@ -1452,25 +1452,25 @@ namespace NewRetroArcadeLauncher
             // 
             // headerBuilder.Panel
             // 
-            this.headerBuilder.Panel.Controls.Add(this.kryptonPanel4);
+            this.headerBuilder.Panel.Controls.Add(this.panelBuilder);
             this.headerBuilder.Size = new System.Drawing.Size(333, 283);
             this.headerBuilder.TabIndex = 62;
             this.headerBuilder.ValuesPrimary.Heading = "How To Use";
             this.headerBuilder.ValuesPrimary.Image = global::NewRetroArcadeLauncher.Properties.Resources.dcg;
             // 
-            // kryptonPanel4
+            // panelBuilder
             // 
-            this.kryptonPanel4.Controls.Add(this.kryptonLabel6);
-            this.kryptonPanel4.Controls.Add(this.kryptonLabel5);
-            this.kryptonPanel4.Controls.Add(this.kryptonLabel4);
-            this.kryptonPanel4.Controls.Add(this.kryptonLabel3);
-            this.kryptonPanel4.Controls.Add(this.kryptonLabel2);
-            this.kryptonPanel4.Controls.Add(this.kryptonLabel1);
-            this.kryptonPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.kryptonPanel4.Location = new System.Drawing.Point(0, 0);
-            this.kryptonPanel4.Name = "kryptonPanel4";
-            this.kryptonPanel4.Size = new System.Drawing.Size(331, 258);
-            this.kryptonPanel4.TabIndex = 0;
+            this.panelBuilder.Controls.Add(this.kryptonLabel6);
+            this.panelBuilder.Controls.Add(this.kryptonLabel5);
+            this.panelBuilder.Controls.Add(this.kryptonLabel4);
+            this.panelBuilder.Controls.Add(this.kryptonLabel3);
+            this.panelBuilder.Controls.Add(this.kryptonLabel2);
+            this.panelBuilder.Controls.Add(this.kryptonLabel1);
+            this.panelBuilder.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelBuilder.Location = new System.Drawing.Point(0, 0);
+            this.panelBuilder.Name = "panelBuilder";
+            this.panelBuilder.Size = new System.Drawing.Size(331, 258);
+            this.panelBuilder.TabIndex = 0;
             // 
             // kryptonLabel6
             // 
@@ -1940,26 +1940,26 @@ namespace NewRetroArcadeLauncher
             // 
             // headerRadioTape.Panel
             // 
-            this.headerRadioTape.Panel.Controls.Add(this.buttonRadioTapeURL);
+            this.headerRadioTape.Panel.Controls.Add(this.panelRadioTape);
             this.headerRadioTape.Size = new System.Drawing.Size(333, 113);
             this.headerRadioTape.TabIndex = 61;
             this.headerRadioTape.ValuesPrimary.Heading = "Radio Station Editor";
             this.headerRadioTape.ValuesPrimary.Image = global::NewRetroArcadeLauncher.Properties.Resources.radioicon;
             // 
-            // buttonRadioTapeURL
+            // panelRadioTape
             // 
-            this.buttonRadioTapeURL.Controls.Add(this.buttonOpenTrack);
-            this.buttonRadioTapeURL.Controls.Add(this.textRadioTapeURL);
-            this.buttonRadioTapeURL.Controls.Add(this.labelRadioTapeURL);
-            this.buttonRadioTapeURL.Controls.Add(this.textRadioTapeStationTrack);
-            this.buttonRadioTapeURL.Controls.Add(this.textRadioTapeName);
-            this.buttonRadioTapeURL.Controls.Add(this.labelRadioTapeStationTrack);
-            this.buttonRadioTapeURL.Controls.Add(this.labelRadioTapeName);
-            this.buttonRadioTapeURL.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.buttonRadioTapeURL.Location = new System.Drawing.Point(0, 0);
-            this.buttonRadioTapeURL.Name = "buttonRadioTapeURL";
-            this.buttonRadioTapeURL.Size = new System.Drawing.Size(331, 88);
-            this.buttonRadioTapeURL.TabIndex = 0;
+            this.panelRadioTape.Controls.Add(this.buttonOpenTrack);
+            this.panelRadioTape.Controls.Add(this.textRadioTapeURL);
+            this.panelRadioTape.Controls.Add(this.labelRadioTapeURL);
+            this.panelRadioTape.Controls.Add(this.textRadioTapeStationTrack);
+            this.panelRadioTape.Controls.Add(this.textRadioTapeName);
+            this.panelRadioTape.Controls.Add(this.labelRadioTapeStationTrack);
+            this.panelRadioTape.Controls.Add(this.labelRadioTapeName);
+            this.panelRadioTape.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelRadioTape.Location = new System.Drawing.Point(0, 0);
+            this.panelRadioTape.Name = "panelRadioTape";
+            this.panelRadioTape.Size = new System.Drawing.Size(331, 88);
+            this.panelRadioTape.TabIndex = 0;
             // 
             // buttonOpenTrack
             // 
@@ -2234,24 +2234,24 @@ namespace NewRetroArcadeLauncher
             // 
             // headerPoster.Panel
             // 
-            this.headerPoster.Panel.Controls.Add(this.kryptonPanel2);
+            this.headerPoster.Panel.Controls.Add(this.panelPoster);
             this.headerPoster.Size = new System.Drawing.Size(333, 87);
             this.headerPoster.TabIndex = 60;
             this.headerPoster.ValuesPrimary.Heading = "Poster Editor";
             this.headerPoster.ValuesPrimary.Image = global::NewRetroArcadeLauncher.Properties.Resources.poster;
             // 
-            // kryptonPanel2
+            // panelPoster
             // 
-            this.kryptonPanel2.Controls.Add(this.textPosterTexture);
-            this.kryptonPanel2.Controls.Add(this.textPosterName);
-            this.kryptonPanel2.Controls.Add(this.labelPosterTexture);
-            this.kryptonPanel2.Controls.Add(this.labelPosterName);
-            this.kryptonPanel2.Controls.Add(this.buttonOpenPosterTexture);
-            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.kryptonPanel2.Location = new System.Drawing.Point(0, 0);
-            this.kryptonPanel2.Name = "kryptonPanel2";
-            this.kryptonPanel2.Size = new System.Drawing.Size(331, 62);
-            this.kryptonPanel2.TabIndex = 0;
+            this.panelPoster.Controls.Add(this.textPosterTexture);
+            this.panelPoster.Controls.Add(this.textPosterName);
+            this.panelPoster.Controls.Add(this.labelPosterTexture);
+            this.panelPoster.Controls.Add(this.labelPosterName);
+            this.panelPoster.Controls.Add(this.buttonOpenPosterTexture);
+            this.panelPoster.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelPoster.Location = new System.Drawing.Point(0, 0);
+            this.panelPoster.Name = "panelPoster";
+            this.panelPoster.Size = new System.Drawing.Size(331, 62);
+            this.panelPoster.TabIndex = 0;
             // 
             // textPosterTexture
             // 
@@ -2323,24 +2323,24 @@ namespace NewRetroArcadeLauncher
             // 
             // headerGameboy.Panel
             // 
-            this.headerGameboy.Panel.Controls.Add(this.kryptonPanel1);
+            this.headerGameboy.Panel.Controls.Add(this.panelGameboy);
             this.headerGameboy.Size = new System.Drawing.Size(333, 87);
             this.headerGameboy.TabIndex = 59;
             this.headerGameboy.ValuesPrimary.Heading = "Gameboy Editor";
             this.headerGameboy.ValuesPrimary.Image = global::NewRetroArcadeLauncher.Properties.Resources.gbicon;
             // 
-            // kryptonPanel1
+            // panelGameboy
             // 
-            this.kryptonPanel1.Controls.Add(this.textGameboyGame);
-            this.kryptonPanel1.Controls.Add(this.textGameboyName);
-            this.kryptonPanel1.Controls.Add(this.labelGameboyGame);
-            this.kryptonPanel1.Controls.Add(this.labelGameboyName);
-            this.kryptonPanel1.Controls.Add(this.buttonOpenGameboyGame);
-            this.kryptonPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.kryptonPanel1.Location = new System.Drawing.Point(0, 0);
-            this.kryptonPanel1.Name = "kryptonPanel1";
-            this.kryptonPanel1.Size = new System.Drawing.Size(331, 62);
-            this.kryptonPanel1.TabIndex = 0;
+            this.panelGameboy.Controls.Add(this.textGameboyGame);
+            this.panelGameboy.Controls.Add(this.textGameboyName);
+            this.panelGameboy.Controls.Add(this.labelGameboyGame);
+            this.panelGameboy.Controls.Add(this.labelGameboyName);
+            this.panelGameboy.Controls.Add(this.buttonOpenGameboyGame);
+            this.panelGameboy.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelGameboy.Location = new System.Drawing.Point(0, 0);
+            this.panelGameboy.Name = "panelGameboy";
+            this.panelGameboy.Size = new System.Drawing.Size(331, 62);
+            this.panelGameboy.TabIndex = 0;
             // 
             // textGameboyGame
             // 
@@ -2439,15 +2439,15 @@ namespace NewRetroArcadeLauncher
             this.headerMap.Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerMap)).EndInit();
             this.headerMap.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel3)).EndInit();
-            this.kryptonPanel3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelMap)).EndInit();
+            this.panelMap.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxMap)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.headerBuilder.Panel)).EndInit();
             this.headerBuilder.Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerBuilder)).EndInit();
             this.headerBuilder.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel4)).EndInit();
-            this.kryptonPanel4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelBuilder)).EndInit();
+            this.panelBuilder.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerArcadeMachine.Panel)).EndInit();
             this.headerArcadeMachine.Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerArcadeMachine)).EndInit();
@@ -2461,9 +2461,9 @@ namespace NewRetroArcadeLauncher
             this.headerRadioTape.Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerRadioTape)).EndInit();
             this.headerRadioTape.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.buttonRadioTapeURL)).EndInit();
-            this.buttonRadioTapeURL.ResumeLayout(false);
-            this.buttonRadioTapeURL.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelRadioTape)).EndInit();
+            this.panelRadioTape.ResumeLayout(false);
+            this.panelRadioTape.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headerCartridge.Panel)).EndInit();
             this.headerCartridge.Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerCartridge)).EndInit();
@@ -2475,16 +2475,16 @@ namespace NewRetroArcadeLauncher
             this.headerPoster.Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerPoster)).EndInit();
             this.headerPoster.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel2)).EndInit();
-            this.kryptonPanel2.ResumeLayout(false);
-            this.kryptonPanel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelPoster)).EndInit();
+            this.panelPoster.ResumeLayout(false);
+            this.panelPoster.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headerGameboy.Panel)).EndInit();
             this.headerGameboy.Panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.headerGameboy)).EndInit();
             this.headerGameboy.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel1)).EndInit();
-            this.kryptonPanel1.ResumeLayout(false);
-            this.kryptonPanel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelGameboy)).EndInit();
+            this.panelGameboy.ResumeLayout(false);
+            this.panelGameboy.PerformLayout();
             this.ResumeLayout(false);
 
         }
