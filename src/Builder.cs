@@ -200,9 +200,9 @@ namespace NewRetroArcadeLauncher
             try { xm.Load(this.XMLArcadeButtonLayouts); }
             catch { }
             if (xm.DocumentElement != null)
-                foreach (XmlNode nodes in xm.DocumentElement.ChildNodes)
-                    if (nodes.Name.StartsWith("Layout"))
-                        this.comboButtonLayout.Items.Add(nodes.Name);
+                foreach (XmlNode layout in xm.DocumentElement.ChildNodes)
+                    if (layout.Name.StartsWith("Layout"))
+                        this.comboButtonLayout.Items.Add(layout.Name);
             if (this.comboButtonLayout.Items.Count <= 0)
                 MessageBox.Show("Failed to read Arcade Button Layouts.", "Arcade Builder Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             else
@@ -273,40 +273,40 @@ namespace NewRetroArcadeLauncher
             XmlDocument xm = new XmlDocument();
             xm.XmlResolver = null;
             xm.Load(this.XMLArcadeMachines);
-            foreach (XmlNode nodes in xm.DocumentElement.ChildNodes)
+            foreach (XmlNode machine in xm.DocumentElement.ChildNodes)
             {
-                TreeNodeArcade Parent = new TreeNodeArcade();
-                Parent.ImageIndex = Parent.SelectedImageIndex = 0;
-                Parent.Name = nodes.Name;
-                Parent.Text = Parent.Name;
+                TreeNodeArcade arcade = new TreeNodeArcade();
+                arcade.ImageIndex = arcade.SelectedImageIndex = 0;
+                arcade.Name = machine.Name;
+                arcade.Text = arcade.Name;
                 // Drops the 13-character "ArcadeMachine" prefix for display, e.g.
                 // "ArcadeMachine12" gives "12" and "ArcadeMachineSNES" gives "SNES"; a shorter
                 // element name throws here.
-                Parent.ShortName = Parent.Name.Remove(0, 13);
+                arcade.ShortName = arcade.Name.Remove(0, 13);
 
-                foreach (XmlNode node in nodes.ChildNodes)
+                foreach (XmlNode node in machine.ChildNodes)
                 {
                     if (node.Name == "GameVolume")
-                        Parent.GameVolume = float.Parse(node.InnerText, System.Globalization.CultureInfo.InvariantCulture);
+                        arcade.GameVolume = float.Parse(node.InnerText, System.Globalization.CultureInfo.InvariantCulture);
                     else if (node.Name == "ScreenType")
-                        Parent.ScreenType = node.InnerText;
+                        arcade.ScreenType = node.InnerText;
                     else if (node.Name == "Game")
-                        Parent.GameFile = node.InnerText;
+                        arcade.GameFile = node.InnerText;
                     else if (node.Name == "GameImage")
-                        Parent.GameImageFile = node.InnerText;
+                        arcade.GameImageFile = node.InnerText;
                     else if (node.Name == "ButtonLayout")
-                        Parent.ButtonLayout = node.InnerText;
+                        arcade.ButtonLayout = node.InnerText;
                     else if (node.Name == "ButtonColour")
                     {
                         // Each button pair colour is an HTML colour string in its own attribute;
                         // missing attributes leave the node's default colour.
                         foreach (XmlAttribute att in node.Attributes)
                             if (att.Name == "AB")
-                                Parent.ButtonColour_AB = System.Drawing.ColorTranslator.FromHtml(att.Value);
+                                arcade.ButtonColour_AB = System.Drawing.ColorTranslator.FromHtml(att.Value);
                             else if (att.Name == "XY")
-                                Parent.ButtonColour_XY = System.Drawing.ColorTranslator.FromHtml(att.Value);
+                                arcade.ButtonColour_XY = System.Drawing.ColorTranslator.FromHtml(att.Value);
                             else if (att.Name == "SS")
-                                Parent.ButtonColour_SS = System.Drawing.ColorTranslator.FromHtml(att.Value);
+                                arcade.ButtonColour_SS = System.Drawing.ColorTranslator.FromHtml(att.Value);
                     }
                     else if (node.Name == "ArtFrontPanel")
                     {
@@ -314,20 +314,20 @@ namespace NewRetroArcadeLauncher
                         // the texture when it is set and the colour otherwise.
                         foreach (XmlAttribute att in node.Attributes)
                             if (att.Name == "Colour")
-                                Parent.ArtFrontPanelColour = System.Drawing.ColorTranslator.FromHtml(att.Value);
+                                arcade.ArtFrontPanelColour = System.Drawing.ColorTranslator.FromHtml(att.Value);
                             else if (att.Name == "Texture")
-                                Parent.ArtFrontPanel = att.Value;
+                                arcade.ArtFrontPanel = att.Value;
                     }
                     else if (node.Name == "ArtSidePanel")
                     {
                         foreach (XmlAttribute att in node.Attributes)
                             if (att.Name == "Colour")
-                                Parent.ArtSidePanelColour = System.Drawing.ColorTranslator.FromHtml(att.Value);
+                                arcade.ArtSidePanelColour = System.Drawing.ColorTranslator.FromHtml(att.Value);
                             else if (att.Name == "Texture")
-                                Parent.ArtSidePanel = att.Value;
+                                arcade.ArtSidePanel = att.Value;
                     }
                 }
-                this.treeView.Nodes["ArcadeMachines"].Nodes.Add(Parent);
+                this.treeView.Nodes["ArcadeMachines"].Nodes.Add(arcade);
             }
         }
 
@@ -575,49 +575,49 @@ namespace NewRetroArcadeLauncher
             using (XmlWriter writer = XmlWriter.Create(this.XMLArcadeMachines, settings))
             {
                 writer.WriteStartElement("ArcadeMachines");
-                foreach (TreeNodeArcade Parent in this.treeView.Nodes["ArcadeMachines"].Nodes)
+                foreach (TreeNodeArcade arcade in this.treeView.Nodes["ArcadeMachines"].Nodes)
                 {
                     // Element names are written back exactly as read, since the game and the map
                     // look entries up by these names.
-                    writer.WriteStartElement(Parent.Name);
+                    writer.WriteStartElement(arcade.Name);
 
-                    if (Parent.GameFile.Length > 0)
-                        writer.WriteElementString("Game", Parent.GameFile);
+                    if (arcade.GameFile.Length > 0)
+                        writer.WriteElementString("Game", arcade.GameFile);
 
                     // One decimal place, e.g. a slider value of 75 becomes 0.75 and is written as
                     // "0.8".
-                    writer.WriteElementString("GameVolume", string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.0}", Parent.GameVolume));
+                    writer.WriteElementString("GameVolume", string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.0}", arcade.GameVolume));
 
-                    if (Parent.GameImageFile.Length > 0)
-                        writer.WriteElementString("GameImage", Parent.GameImageFile);
+                    if (arcade.GameImageFile.Length > 0)
+                        writer.WriteElementString("GameImage", arcade.GameImageFile);
 
-                    writer.WriteElementString("ScreenType", Parent.ScreenType);
+                    writer.WriteElementString("ScreenType", arcade.ScreenType);
 
                     // Machines whose name contains SNES get no button layout, button colours or
                     // art panel elements.
-                    if (!Parent.Name.Contains("SNES"))
+                    if (!arcade.Name.Contains("SNES"))
                     {
-                        if (Parent.ButtonLayout.Length > 0)
-                            writer.WriteElementString("ButtonLayout", Parent.ButtonLayout);
+                        if (arcade.ButtonLayout.Length > 0)
+                            writer.WriteElementString("ButtonLayout", arcade.ButtonLayout);
 
                         writer.WriteStartElement("ButtonColour");
-                        writer.WriteAttributeString("AB", this.ColourToString(Parent.ButtonColour_AB));
-                        writer.WriteAttributeString("XY", this.ColourToString(Parent.ButtonColour_XY));
-                        writer.WriteAttributeString("SS", this.ColourToString(Parent.ButtonColour_SS));
+                        writer.WriteAttributeString("AB", this.ColourToString(arcade.ButtonColour_AB));
+                        writer.WriteAttributeString("XY", this.ColourToString(arcade.ButtonColour_XY));
+                        writer.WriteAttributeString("SS", this.ColourToString(arcade.ButtonColour_SS));
                         writer.WriteEndElement();
 
                         writer.WriteStartElement("ArtFrontPanel");
-                        if (Parent.ArtFrontPanel.Length > 0)
-                            writer.WriteAttributeString("Texture", Parent.ArtFrontPanel);
+                        if (arcade.ArtFrontPanel.Length > 0)
+                            writer.WriteAttributeString("Texture", arcade.ArtFrontPanel);
                         else
-                            writer.WriteAttributeString("Colour", this.ColourToString(Parent.ArtFrontPanelColour));
+                            writer.WriteAttributeString("Colour", this.ColourToString(arcade.ArtFrontPanelColour));
                         writer.WriteEndElement();
 
                         writer.WriteStartElement("ArtSidePanel");
-                        if (Parent.ArtSidePanel.Length > 0)
-                            writer.WriteAttributeString("Texture", Parent.ArtSidePanel);
+                        if (arcade.ArtSidePanel.Length > 0)
+                            writer.WriteAttributeString("Texture", arcade.ArtSidePanel);
                         else
-                            writer.WriteAttributeString("Colour", this.ColourToString(Parent.ArtSidePanelColour));
+                            writer.WriteAttributeString("Colour", this.ColourToString(arcade.ArtSidePanelColour));
                         writer.WriteEndElement();
                     }
                     writer.WriteEndElement();
@@ -659,7 +659,7 @@ namespace NewRetroArcadeLauncher
                 this.NodeArcade.GameFile = this.textGame.Text;
                 this.NodeArcade.GameImageFile = this.textGameImage.Text;
                 // Slider range is 0 to 150 percent, e.g. 100 stores 1.0.
-                this.NodeArcade.GameVolume = (float)this.trackGameVolume.Value * 0.01f;
+                this.NodeArcade.GameVolume = this.trackGameVolume.Value * 0.01f;
                 this.NodeArcade.ScreenType = this.comboScreenType.Text;
                 this.NodeArcade.ButtonLayout = this.comboButtonLayout.Text;
                 this.NodeArcade.ArtFrontPanel = this.textArtFrontPanel.Text;
@@ -720,10 +720,10 @@ namespace NewRetroArcadeLauncher
                 this.textGameImage.Text = this.NodeArcade.GameImageFile;
                 // Converts the fraction to slider percent and clamps it, e.g. a stored 2.0 gives
                 // 200 and is shown as 150.
-                int VOL = (int)(this.NodeArcade.GameVolume * 100f);
-                VOL = Math.Max(VOL, this.trackGameVolume.Minimum);
-                VOL = Math.Min(VOL, this.trackGameVolume.Maximum);
-                this.trackGameVolume.Value = VOL;
+                int volume = (int)(this.NodeArcade.GameVolume * 100f);
+                volume = Math.Max(volume, this.trackGameVolume.Minimum);
+                volume = Math.Min(volume, this.trackGameVolume.Maximum);
+                this.trackGameVolume.Value = volume;
 
                 // A screen type or layout not in its list leaves the previous selection, which is
                 // then saved back to this node on the next commit.
@@ -784,7 +784,6 @@ namespace NewRetroArcadeLauncher
             // shown.
             this.headerBuilder.Visible = true;
             this.LoadingForEdit = false;
-            return;
         }
         #endregion
 
@@ -823,10 +822,10 @@ namespace NewRetroArcadeLauncher
         /// Puts only the file name in the text box, since the game resolves names relative to its
         /// content subfolder, and copies the file there when it was chosen from elsewhere.
         /// </summary>
-        private void OpenFileToTextBox(KryptonTextBox Text, bool IsRom, string Folder)
+        private void OpenFileToTextBox(KryptonTextBox TextBox, bool IsRom, string Folder)
         {
             // Each help message is shown once and then switched off in the user settings.
-            if (Settings.Default.RomHelp && IsRom == true)
+            if (Settings.Default.RomHelp && IsRom)
             {
                 MessageBox.Show("Please note that NewRetroArcade uses the file type to determine the correct emulator, so make sure that .gb, .nes, .smc and .gen ROMs have been extracted from any containing ZIP files.",
                     "Arcade Builder Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -864,7 +863,7 @@ namespace NewRetroArcadeLauncher
             {
                 FileInfo FI = new FileInfo(OFD.FileName);
                 // The text box is filled even if the copy below fails.
-                Text.Text = FI.Name;
+                TextBox.Text = FI.Name;
 
                 try
                 {
@@ -1021,9 +1020,9 @@ namespace NewRetroArcadeLauncher
         /// Returns the marker position on the map image for a node name, or Point.Empty for names
         /// not listed.
         /// </summary>
-        private Point calculateMapObject(string Name)
+        private Point calculateMapObject(string NodeName)
         {
-            switch (Name)
+            switch (NodeName)
             {
                 case "PosterSNESWallRight": return new Point(236, 98);
                 case "PosterSNESWallLeft": return new Point(236, 36);
