@@ -374,7 +374,6 @@ namespace NewRetroArcadeLauncher
                             if (Reader.MoveToAttribute("Colour"))
                                 node.Colour = System.Drawing.ColorTranslator.FromHtml(Reader.Value);
                         }
-                Reader.Close();
             }
         }
 
@@ -408,7 +407,6 @@ namespace NewRetroArcadeLauncher
                             if (Reader.MoveToAttribute("URL"))
                                 node.URL = Reader.Value;
                         }
-                Reader.Close();
             }
         }
 
@@ -429,7 +427,6 @@ namespace NewRetroArcadeLauncher
 
                             this.treeView.Nodes["Posters"].Nodes.Add(node);
                         }
-                Reader.Close();
             }
         }
         #endregion
